@@ -1,0 +1,6 @@
+namespace RobIn
+{
+    public class InitWorkflow : System.Activities.Activity
+    {
+    }
+}

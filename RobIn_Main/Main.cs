@@ -1,0 +1,6 @@
+namespace RobIn
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

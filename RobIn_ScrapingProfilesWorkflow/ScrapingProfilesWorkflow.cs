@@ -1,0 +1,6 @@
+namespace RobIn
+{
+    public class ScrapingProfilesWorkflow : System.Activities.Activity
+    {
+    }
+}
